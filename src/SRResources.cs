@@ -12,6 +12,7 @@ public sealed partial class SRResources  {
 	public sealed partial class DefaultPrefabsForFirstInit {
 
 		public sealed partial class DefaultPhysicsMaterials {
+			private DefaultPhysicsMaterials() { }
 
 			public static global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial> New_Physic_Material{
 				get { return (global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>)__ts_internal_resources[4]; }
@@ -24,6 +25,22 @@ public sealed partial class SRResources  {
 			}
 			public static global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial> RCCGrassPhysics{
 				get { return (global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>)__ts_internal_resources[7]; }
+			}
+
+			private static global::System.Collections.Generic.IList<global::TypeSafe.IResource> __ts_internal_resources;
+			private static global::System.Collections.Generic.IList<global::TypeSafe.IResource> __ts_internal_recursiveLookupCache;
+			
+			static DefaultPhysicsMaterials() {
+				__ts_internal_resources = new ReadOnlyCollection<IResource>(new global::TypeSafe.IResource[] {
+					new global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>("RCCTerrainPhysics", "DefaultPrefabsForFirstInit/DefaultPhysicsMaterials/RCCTerrainPhysics"),
+					new global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>("New Physic Material 1", "DefaultPrefabsForFirstInit/DefaultPhysicsMaterials/New Physic Material 1"),
+					new global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>("New Physic Material 2", "DefaultPrefabsForFirstInit/DefaultPhysicsMaterials/New Physic Material 2"),
+					new global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>("New Physic Material 3", "DefaultPrefabsForFirstInit/DefaultPhysicsMaterials/New Physic Material 3"),
+					new global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>("New Physic Material", "DefaultPrefabsForFirstInit/DefaultPhysicsMaterials/New Physic Material"),
+					new global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>("RCCSandPhysics", "DefaultPrefabsForFirstInit/DefaultPhysicsMaterials/RCCSandPhysics"),
+					new global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>("RCCAsphaltPhysics", "DefaultPrefabsForFirstInit/DefaultPhysicsMaterials/RCCAsphaltPhysics"),
+					new global::TypeSafe.Resource<global::UnityEngine.PhysicMaterial>("RCCGrassPhysics", "DefaultPrefabsForFirstInit/DefaultPhysicsMaterials/RCCGrassPhysics"),
+				});
 			}
 
 			public static global::System.Collections.Generic.IList<global::TypeSafe.IResource> GetContents() {
