@@ -59,6 +59,7 @@ public class DailyBtn : MonoBehaviour {
             if (System.DateTime.Now.DayOfYear != PlayerPrefs.GetInt("oldDailyDayNumber"))
             {
                 DailyClick();
+                this.GetComponent<ThreeStateButton>().SetChoosed(true);
                 PlayerPrefs.SetInt("oldDailyDayNumber", System.DateTime.Now.DayOfYear);
             }
         }

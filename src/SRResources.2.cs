@@ -164,7 +164,7 @@ public sealed partial class SRResources {
 		/// Covers the same entries as UnloadAll, because the recursive list adds nothing beyond
 		/// this group's own contents.
 		/// </summary>
-		void UnloadAllRecursive()
+		public static void UnloadAllRecursive()
 		{
 			TypeSafeUtil.UnloadAll( GetContentsRecursive() );
 		}
@@ -318,7 +318,7 @@ public sealed partial class SRResources {
 		/// <summary>
 		/// Goes through the cached recursive list, so it unloads the same entries as UnloadAll.
 		/// </summary>
-		void UnloadAllRecursive()
+		public static void UnloadAllRecursive()
 		{
 			TypeSafeUtil.UnloadAll( GetContentsRecursive() );
 		}

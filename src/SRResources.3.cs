@@ -297,7 +297,7 @@ public sealed partial class SRResources
         {
             TypeSafe.TypeSafeUtil.UnloadAll(GetContents());
         }
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -408,7 +408,7 @@ public sealed partial class SRResources
         {
             TypeSafe.TypeSafeUtil.UnloadAll(GetContents());
         }
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -591,7 +591,7 @@ public sealed partial class SRResources
         {
             TypeSafe.TypeSafeUtil.UnloadAll(GetContents());
         }
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -688,7 +688,7 @@ public sealed partial class SRResources
             {
                 TypeSafe.TypeSafeUtil.UnloadAll(GetContents());
             }
-            private void UnloadAllRecursive()
+            public static void UnloadAllRecursive()
             {
                 TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
             }
@@ -786,7 +786,7 @@ public sealed partial class SRResources
             {
                 TypeSafe.TypeSafeUtil.UnloadAll(GetContents());
             }
-            private void UnloadAllRecursive()
+            public static void UnloadAllRecursive()
             {
                 TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
             }

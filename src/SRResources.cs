@@ -72,7 +72,7 @@ public sealed partial class SRResources  {
 				TypeSafeUtil.UnloadAll(GetContents());
 			}
 
-			private void UnloadAllRecursive() {
+			public static void UnloadAllRecursive() {
 				TypeSafeUtil.UnloadAll(GetContentsRecursive());
 			}
 		}
@@ -138,7 +138,7 @@ public sealed partial class SRResources  {
 				TypeSafeUtil.UnloadAll(GetContents());
 			}
 
-			private void UnloadAllRecursive() {
+			public static void UnloadAllRecursive() {
 				TypeSafeUtil.UnloadAll(GetContentsRecursive());
 			}
 		}
@@ -208,7 +208,7 @@ public sealed partial class SRResources  {
 				TypeSafeUtil.UnloadAll(GetContents());
 			}
 
-			private void UnloadAllRecursive() {
+			public static void UnloadAllRecursive() {
 				TypeSafeUtil.UnloadAll(GetContentsRecursive());
 			}
 		}
@@ -266,7 +266,7 @@ public sealed partial class SRResources  {
 				TypeSafeUtil.UnloadAll(GetContents());
 			}
 
-			private void UnloadAllRecursive() {
+			public static void UnloadAllRecursive() {
 				TypeSafeUtil.UnloadAll(GetContentsRecursive());
 			}
 		}
@@ -353,7 +353,7 @@ public sealed partial class SRResources  {
 			TypeSafeUtil.UnloadAll(GetContents());
 		}
 
-		private void UnloadAllRecursive() {
+		public static void UnloadAllRecursive() {
 			TypeSafeUtil.UnloadAll(GetContentsRecursive());
 		}
 	}
@@ -455,7 +455,7 @@ public sealed partial class SRResources  {
 			TypeSafeUtil.UnloadAll(GetContents());
 		}
 
-		private void UnloadAllRecursive() {
+		public static void UnloadAllRecursive() {
 			TypeSafeUtil.UnloadAll(GetContentsRecursive());
 		}
 	}

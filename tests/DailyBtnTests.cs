@@ -50,7 +50,7 @@ public class DailyBtnTests
         buttonObject.SendMessage("Start");
         Assert.True(PanelOpen);
         Assert.Equal(Today, PlayerPrefs.GetInt("oldDailyDayNumber"));
-        Assert.False(button.choosed);
+        Assert.True(button.choosed);
     }
 
     [Fact]
