@@ -267,10 +267,10 @@ public sealed partial class SRResources
             
             // This folder has no sub-folders, so the recursive list holds exactly the same 26
             // entries as GetContents, as a separate mutable List.
-            System.Collections.Generic.List<TypeSafe.IResource> open_list = new System.Collections.Generic.List<TypeSafe.IResource>();
-            open_list.AddRange(GetContents());
+            System.Collections.Generic.List<TypeSafe.IResource> cached = new System.Collections.Generic.List<TypeSafe.IResource>();
+            cached.AddRange(GetContents());
             // Stored before returning, so the copy is made only once per class.
-            __ts_internal_recursiveLookupCache = open_list;
+            __ts_internal_recursiveLookupCache = cached;
             return __ts_internal_recursiveLookupCache;
         }
         /// <summary>
@@ -391,9 +391,9 @@ public sealed partial class SRResources
             if (__ts_internal_recursiveLookupCache != null)
                 return __ts_internal_recursiveLookupCache;
             
-            System.Collections.Generic.List<TypeSafe.IResource> open_list = new System.Collections.Generic.List<TypeSafe.IResource>();
-            open_list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = open_list;
+            System.Collections.Generic.List<TypeSafe.IResource> cached = new System.Collections.Generic.List<TypeSafe.IResource>();
+            cached.AddRange(GetContents());
+            __ts_internal_recursiveLookupCache = cached;
             return __ts_internal_recursiveLookupCache;
         }
         public static System.Collections.Generic.List<TypeSafe.Resource<TResource>> GetContents<TResource>() where TResource : UnityEngine.Object
@@ -564,15 +564,15 @@ public sealed partial class SRResources
             if (__ts_internal_recursiveLookupCache != null)
                 return __ts_internal_recursiveLookupCache;
             
-            System.Collections.Generic.List<TypeSafe.IResource> open_list = new System.Collections.Generic.List<TypeSafe.IResource>();
-            open_list.AddRange(GetContents());
+            System.Collections.Generic.List<TypeSafe.IResource> cached = new System.Collections.Generic.List<TypeSafe.IResource>();
+            cached.AddRange(GetContents());
             // The first touch of uteImgs runs its static constructor, so its array exists before
             // it is copied here. Its own recursive cache is filled as a side effect.
-            open_list.AddRange(uteImgs.GetContentsRecursive());
+            cached.AddRange(uteImgs.GetContentsRecursive());
             // Appended after uteImgs, so callers that index into the recursive list see uteUI
             // entries at positions 20 to 25.
-            open_list.AddRange(uteUI.GetContentsRecursive());
-            __ts_internal_recursiveLookupCache = open_list;
+            cached.AddRange(uteUI.GetContentsRecursive());
+            __ts_internal_recursiveLookupCache = cached;
             return __ts_internal_recursiveLookupCache;
         }
         public static System.Collections.Generic.List<TypeSafe.Resource<TResource>> GetContents<TResource>() where TResource : UnityEngine.Object
@@ -671,9 +671,9 @@ public sealed partial class SRResources
                 if (__ts_internal_recursiveLookupCache != null)
                     return __ts_internal_recursiveLookupCache;
                 
-                System.Collections.Generic.List<TypeSafe.IResource> open_list = new System.Collections.Generic.List<TypeSafe.IResource>();
-                open_list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = open_list;
+                System.Collections.Generic.List<TypeSafe.IResource> cached = new System.Collections.Generic.List<TypeSafe.IResource>();
+                cached.AddRange(GetContents());
+                __ts_internal_recursiveLookupCache = cached;
                 return __ts_internal_recursiveLookupCache;
             }
             public static System.Collections.Generic.List<TypeSafe.Resource<TResource>> GetContents<TResource>() where TResource : UnityEngine.Object
@@ -769,9 +769,9 @@ public sealed partial class SRResources
                 if (__ts_internal_recursiveLookupCache != null)
                     return __ts_internal_recursiveLookupCache;
                 
-                System.Collections.Generic.List<TypeSafe.IResource> open_list = new System.Collections.Generic.List<TypeSafe.IResource>();
-                open_list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = open_list;
+                System.Collections.Generic.List<TypeSafe.IResource> cached = new System.Collections.Generic.List<TypeSafe.IResource>();
+                cached.AddRange(GetContents());
+                __ts_internal_recursiveLookupCache = cached;
                 return __ts_internal_recursiveLookupCache;
             }
             public static System.Collections.Generic.List<TypeSafe.Resource<TResource>> GetContents<TResource>() where TResource : UnityEngine.Object

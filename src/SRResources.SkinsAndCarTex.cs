@@ -128,11 +128,11 @@ public sealed partial class SRResources {
 		
 			// A plain List is used so that nested groups could be appended after this group's own
 			// entries. With none present, the copy holds the forty entries of GetContents.
-			List<IResource> temp = new List<IResource>();
+			List<IResource> cached = new List<IResource>();
 
-			temp.AddRange( GetContents() );
+			cached.AddRange( GetContents() );
 
-			__ts_internal_recursiveLookupCache = temp;
+			__ts_internal_recursiveLookupCache = cached;
 
 			return __ts_internal_recursiveLookupCache;
 		}
@@ -281,11 +281,11 @@ public sealed partial class SRResources {
 			if ( __ts_internal_recursiveLookupCache != null )
 				return __ts_internal_recursiveLookupCache;
 		
-			List<IResource> temp = new List<IResource>();
+			List<IResource> cached = new List<IResource>();
 
-			temp.AddRange( GetContents() );
+			cached.AddRange( GetContents() );
 
-			__ts_internal_recursiveLookupCache = temp;
+			__ts_internal_recursiveLookupCache = cached;
 
 			return __ts_internal_recursiveLookupCache;
 		}
